@@ -1,0 +1,23 @@
+using System;
+using System.Net.Mail;
+
+namespace Mes.Domain.Services
+{
+    public class CommonUtilities
+    {
+        public static bool IsValidEmail(string emailaddress)
+        {
+            try
+            {
+                MailAddress m = new MailAddress(emailaddress);
+
+                return true;
+            }
+            catch (FormatException)
+            {
+                return false;
+            }
+        }
+
+    }
+}
