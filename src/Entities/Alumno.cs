@@ -45,7 +45,7 @@ namespace Mes.Domain.Entities
             Observaciones = insert.Observaciones;
             AgregadoPor = insert.AgregadoPor;
             Estatus = Estatus.Activo;
-            FechaRegistro = DateTime.Now;
+            FechaRegistro = DateTime.UtcNow;
     }
 
         public void Update( UpdateAlumnoDto update) {

@@ -56,7 +56,7 @@ namespace Mes.Domain.Entities
                     Apellidos = Alumno?.Apellidos ?? "",
                     Grupo = new NotificacionesGrupo
                     {
-                        Id = Id,
+                        Id = GrupoId ?? 0,
                         NombreGrupo = Grupo?.NombreGrupo ?? "",
                         Turno = Grupo?.Turno ?? ""
 

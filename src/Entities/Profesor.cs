@@ -41,7 +41,7 @@ namespace Mes.Domain.Entities
                 Estatus=Estatus,
                 QR=QR,
                 ChangePassword=ChangePassword,
-                GruposEscuelas=new ProfesorGrupoOutput
+                GruposEscuelas=GruposEscuelas == null ? null : new ProfesorGrupoOutput
                 {
                     Id=GruposEscuelas.Id,
                     NombreGrupo=GruposEscuelas.NombreGrupo,

@@ -13,7 +13,7 @@ namespace Mes.Domain.Services
 
                 return true;
             }
-            catch (FormatException)
+            catch (Exception e) when (e is FormatException || e is ArgumentException)
             {
                 return false;
             }
