@@ -56,9 +56,9 @@ namespace Mes.Domain.Entities
                     Apellidos = Alumno?.Apellidos ?? "",
                     Grupo = new NotificacionesGrupo
                     {
-                        Id = GrupoId ?? 0,
-                        NombreGrupo = Grupo?.NombreGrupo ?? "",
-                        Turno = Grupo?.Turno ?? ""
+                        Id = Alumno?.GrupoId ?? 0,
+                        NombreGrupo = Alumno?.Grupo?.NombreGrupo ?? "",
+                        Turno = Alumno?.Grupo?.Turno ?? ""
 
                     }
                 }

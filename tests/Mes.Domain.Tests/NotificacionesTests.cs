@@ -27,11 +27,11 @@ namespace Mes.Domain.Tests
         }
 
         [Fact]
-        public void Notificacion_ElGrupoDelAlumnoLlevaElIdDelGrupo()
+        public void Notificacion_ElGrupoDelAlumnoEsElDelAlumno()
         {
             var grupo = Datos.Grupo(Datos.Escuela());
-            var aviso = new Notificacion(new EnviarNotificaciones { Subject = "Salida", GrupoId = 11, AlumnoId = 21 })
-            { Id = 71, Grupo = grupo, Alumno = Datos.Alumno(grupo) };
+            var aviso = new Notificacion(new EnviarNotificaciones { Subject = "Salida", AlumnoId = 21 })
+            { Id = 71, Alumno = Datos.Alumno(grupo) };
 
             var grupoDelAlumno = aviso.toNotificacionesOutput().Alumno.Grupo;
 

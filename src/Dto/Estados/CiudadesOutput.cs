@@ -1,7 +1,7 @@
 namespace Mes.Domain.Dto.Estados
 {
     /// <summary>
-    /// Reduced state view, also reused as the city entries in EstadoOutput.
+    /// Reduced state view, used as a city's state in CiudadOutput.
     /// </summary>
     public class CiudadEstadoOutput
     {
