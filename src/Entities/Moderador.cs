@@ -40,7 +40,7 @@ namespace Mes.Domain.Entities
             FechaRegistro = DateTime.UtcNow;
 
             foreach (Rol r in iDto.Roles) {
-                RolModerador rol = new RolModerador(this, r);
+                _ = new RolModerador(this, r);
             }
         }
 
@@ -55,7 +55,7 @@ namespace Mes.Domain.Entities
 
             foreach (Rol r in uDto.Roles)
             {
-                RolModerador rol = new RolModerador(this, r);
+                _ = new RolModerador(this, r);
             }
         }
         public ModeradorOutput toModeradorOuput() {

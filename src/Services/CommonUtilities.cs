@@ -9,7 +9,7 @@ namespace Mes.Domain.Services
         {
             try
             {
-                MailAddress m = new MailAddress(emailaddress);
+                _ = new MailAddress(emailaddress);
 
                 return true;
             }
