@@ -1,4 +1,3 @@
-using Mes.Domain.Entities.Base;
 using System;
 
 namespace Mes.Domain.Entities.Base

@@ -1,4 +1,3 @@
-using Mes.Domain.Entities.Enums;
 using System;
 
 namespace Mes.Domain.Entities.Enums
